@@ -27,6 +27,10 @@ namespace DZV_Berechner
 
         private void btnParameterExit_Click(object sender, EventArgs e)
         {
+            // The grid keeps its current row in edit until the row is left; end that edit so that
+            // HasChanges sees it. The grid's empty new row is left out.
+            if (dataGridViewParameters.CurrentRow != null && !dataGridViewParameters.CurrentRow.IsNewRow)
+                this.BindingContext[dataSetParameter, "Parameters"].EndCurrentEdit();
             // If values were changed, save results on exit
             if (dataSetParameter.HasChanges())
             {

@@ -279,8 +279,9 @@ namespace DZV_Berechner.Tests
 
             Assert.Empty(steps);
             Assert.Equal(new[] { "Werte wurden geändert. Speichern?" }, messages);
-            Assert.Equal(saved, ReadFile().Rows[0]["Vorschubbeiwert"]);
-            Assert.Equal(2, ReadFile().Rows.Count);
+            DataTable written = ReadFile();
+            Assert.Equal(saved, written.Rows[0]["Vorschubbeiwert"]);
+            Assert.Equal(2, written.Rows.Count);
         }
 
         [Fact]

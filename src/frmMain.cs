@@ -32,7 +32,10 @@ namespace DZV_Berechner
             {
                 frmParameter fmrParam = new frmParameter();
                 fmrParam.ShowDialog();
-                return;
+                // The dialog writes the file only on Ende and Ja; without it there is nothing to list.
+                if (!System.IO.File.Exists(Application.StartupPath + "\\Parameters.xml"))
+                    return;
+                this.dataSetParameters.ReadXml(Application.StartupPath + "\\Parameters.xml");
             }
 
             // Column 0 of the first table gives the material names shown to the user.

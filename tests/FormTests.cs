@@ -154,9 +154,10 @@ namespace DZV_Berechner.Tests
         }
 
         [Fact]
-        public void FirstStart_WithoutFile_OpensTheDialog_AndTheSavedRowsAreReadAtTheNextStart()
+        public void FirstStart_WithoutFile_OpensTheDialog_AndListsTheSavedRowsAtOnceAndAtTheNextStart()
         {
             int rowsShown = -1;
+            string[] listed;
             Play(Answer("OK"),
                  Step<frmParameter>(dialog =>
                  {
@@ -170,13 +171,15 @@ namespace DZV_Berechner.Tests
                  }),
                  Answer("Yes"));
 
-            using (ShowMain())
+            using (frmMain first = ShowMain())
             {
+                listed = Items(Get<ComboBox>(first, "comboBoxMaterial"));
             }
 
             Assert.Empty(steps);
             Assert.Equal(0, rowsShown);
             Assert.Equal(new[] { "Konfigurationsdatei nicht gefunden. Erstelle neue Datei.", "Werte wurden geändert. Speichern?" }, messages);
+            Assert.Equal(new[] { "Messing" }, listed);
             using (frmMain next = ShowMain())
             {
                 Assert.Equal(new[] { "Messing" }, Items(Get<ComboBox>(next, "comboBoxMaterial")));

@@ -18,8 +18,8 @@ namespace DZV_Berechner
 
         private void btnParameter_Click(object sender, EventArgs e)
         {
-            frmParameter fmrParam = new frmParameter();
-            fmrParam.ShowDialog();
+            frmParameter frmParam = new frmParameter();
+            frmParam.ShowDialog();
         }
 
         private void frmMain_Shown(object sender, EventArgs e)
@@ -30,8 +30,8 @@ namespace DZV_Berechner
             }
             catch (System.IO.FileNotFoundException)
             {
-                frmParameter fmrParam = new frmParameter();
-                fmrParam.ShowDialog();
+                frmParameter frmParam = new frmParameter();
+                frmParam.ShowDialog();
                 // The dialog writes the file only on Ende and Ja; without it there is nothing to list.
                 if (!System.IO.File.Exists(Application.StartupPath + "\\Parameters.xml"))
                     return;
